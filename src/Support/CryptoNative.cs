@@ -102,5 +102,8 @@ namespace Support {
             RsaProvider = new RSACryptoServiceProvider();
             RsaKey = "RSA_KEY_PLACEHOLDER";
         }
+
+        public struct KeyBlob {
+        }
     }
 }
