@@ -8,4 +8,11 @@ public class MyTests {
         Assert.True(MySettings.Default.IsSynchronized);
         MySettingsProperty.Settings.Save();
     }
+
+    [Fact]
+    public void ResourceManagerIsMadeOnceAndFindsTheInvariantSet() {
+        var manager = Canon_EOS_Series_MOV_Recovery.My.Resources.Resources.ResourceManager;
+        Assert.Same(manager, Canon_EOS_Series_MOV_Recovery.My.Resources.Resources.ResourceManager);
+        Assert.NotNull(manager.GetResourceSet(System.Globalization.CultureInfo.InvariantCulture, true, false));
+    }
 }

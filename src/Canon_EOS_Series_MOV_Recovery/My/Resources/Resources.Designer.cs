@@ -20,6 +20,9 @@ namespace Canon_EOS_Series_MOV_Recovery.My.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("Canon_EOS_Series_MOV_Recovery.Resources", typeof(Resources).Assembly);
+                }
                 return resourceMan;
             }
         }
