@@ -1,0 +1,33 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using Support;
+using Xunit;
+
+public class CryptoNativeTests {
+    static IntPtr Open(string path) {
+        return CryptoNative.CreateFile(ref path, CryptoNative.FlagSignBit, CryptoNative.ShareRead, IntPtr.Zero, CryptoNative.LevelThree, 0, IntPtr.Zero);
+    }
+
+    static int Volume(string root, out string fileSystem) {
+        string name = new string(' ', 256);
+        fileSystem = new string(' ', 256);
+        return CryptoNative.GetVolumeInformationA(ref root, ref name, name.Length, 0, 0, 0, ref fileSystem, fileSystem.Length);
+    }
+
+    [Fact]
+    public void CreateFileOpensAnExistingFileAndGivesErrorTwoForAMissingOne() {
+        string file = Path.GetTempFileName();
+        Assert.NotEqual(new IntPtr(-1), Open(file));
+        Assert.Equal(new IntPtr(-1), Open(file + ".missing"));
+        Assert.Equal(2, Marshal.GetLastWin32Error());
+    }
+
+    [Fact]
+    public void GetVolumeInformationANamesTheFileSystemOfAPathAndFailsOnAMissingOne() {
+        string fileSystem;
+        Assert.NotEqual(0, Volume("/proc", out fileSystem));
+        Assert.Equal("proc", fileSystem.Split('\0')[0]);
+        Assert.Equal(0, Volume("/proc/missing", out fileSystem));
+    }
+}
