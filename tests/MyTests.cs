@@ -1,4 +1,5 @@
 using Canon_EOS_Series_MOV_Recovery.My;
+using Canon_EOS_Series_MOV_Recovery.My.Resources;
 using Xunit;
 
 public class MyTests {
@@ -11,8 +12,8 @@ public class MyTests {
 
     [Fact]
     public void ResourceManagerIsMadeOnceAndFindsTheInvariantSet() {
-        var manager = Canon_EOS_Series_MOV_Recovery.My.Resources.Resources.ResourceManager;
-        Assert.Same(manager, Canon_EOS_Series_MOV_Recovery.My.Resources.Resources.ResourceManager);
+        var manager = Resources.ResourceManager;
+        Assert.Same(manager, Resources.ResourceManager);
         Assert.NotNull(manager.GetResourceSet(System.Globalization.CultureInfo.InvariantCulture, true, false));
     }
 }
