@@ -9,6 +9,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <sys/statvfs.h>
 
 /* desiredAccess: GENERIC_READ (0x80000000) and GENERIC_WRITE (0x40000000).
    creationDisposition: CREATE_NEW, CREATE_ALWAYS, OPEN_EXISTING, OPEN_ALWAYS, TRUNCATE_EXISTING
@@ -26,18 +27,27 @@ intptr_t CreateFile(const char *fileName, unsigned desiredAccess, int shareMode,
 }
 
 /* Writes the device and the file-system type of the mount that holds rootPathName into the two
-   buffers, within the sizes given; returns 0 where the path does not exist. */
+   buffers, within the sizes given, and its file-system id, longest name and read-only flag
+   (FILE_READ_ONLY_VOLUME, 0x80000) into the three numbers; returns 0 where the path does not
+   exist. */
 int GetVolumeInformationA(const char *rootPathName, char *volumeNameBuffer, int volumeNameSize,
-                          int volumeSerialNumber, int maximumComponentLength, int fileSystemFlags,
+                          unsigned *volumeSerialNumber, unsigned *maximumComponentLength, unsigned *fileSystemFlags,
                           char *fileSystemNameBuffer, int fileSystemNameSize)
 {
     char path[PATH_MAX];
     size_t best = 0;
     int found = 0;
     struct mntent *m;
+    struct statvfs vfs;
     FILE *mounts;
-    if (!realpath(rootPathName, path) || !(mounts = setmntent("/proc/self/mounts", "r")))
+    if (!realpath(rootPathName, path) || statvfs(path, &vfs) != 0 || !(mounts = setmntent("/proc/self/mounts", "r")))
         return 0;
+    if (volumeSerialNumber)
+        *volumeSerialNumber = (unsigned)vfs.f_fsid;
+    if (maximumComponentLength)
+        *maximumComponentLength = (unsigned)vfs.f_namemax;
+    if (fileSystemFlags)
+        *fileSystemFlags = vfs.f_flag & ST_RDONLY ? 0x80000 : 0;
     while ((m = getmntent(mounts))) {
         size_t n = strlen(m->mnt_dir);
         if (strncmp(path, m->mnt_dir, n) == 0 && (n == 1 || path[n] == '/' || path[n] == 0) && n >= best) {

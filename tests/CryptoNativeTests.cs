@@ -9,10 +9,12 @@ public class CryptoNativeTests {
         return CryptoNative.CreateFile(ref path, CryptoNative.FlagSignBit, CryptoNative.ShareRead, IntPtr.Zero, CryptoNative.LevelThree, 0, IntPtr.Zero);
     }
 
-    static int Volume(string root, out string fileSystem) {
+    static int Volume(string root, out string fileSystem, out int maximumComponentLength) {
         string name = new string(' ', 256);
+        int serial = 0, flags = 0;
         fileSystem = new string(' ', 256);
-        return CryptoNative.GetVolumeInformationA(ref root, ref name, name.Length, 0, 0, 0, ref fileSystem, fileSystem.Length);
+        maximumComponentLength = 0;
+        return CryptoNative.GetVolumeInformationA(ref root, ref name, name.Length, ref serial, ref maximumComponentLength, ref flags, ref fileSystem, fileSystem.Length);
     }
 
     [Fact]
@@ -24,10 +26,12 @@ public class CryptoNativeTests {
     }
 
     [Fact]
-    public void GetVolumeInformationANamesTheFileSystemOfAPathAndFailsOnAMissingOne() {
+    public void GetVolumeInformationANamesTheFileSystemOfAPathWithItsLongestNameAndFailsOnAMissingOne() {
         string fileSystem;
-        Assert.NotEqual(0, Volume("/proc", out fileSystem));
+        int maximumComponentLength;
+        Assert.NotEqual(0, Volume("/proc", out fileSystem, out maximumComponentLength));
         Assert.Equal("proc", fileSystem.Split('\0')[0]);
-        Assert.Equal(0, Volume("/proc/missing", out fileSystem));
+        Assert.Equal(255, maximumComponentLength);
+        Assert.Equal(0, Volume("/proc/missing", out fileSystem, out maximumComponentLength));
     }
 }

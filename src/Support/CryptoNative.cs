@@ -88,9 +88,9 @@ namespace Support {
             [MarshalAs(UnmanagedType.VBByRefStr)] ref string rootPathName,
             [MarshalAs(UnmanagedType.VBByRefStr)] ref string volumeNameBuffer,
             int volumeNameSize,
-            int volumeSerialNumber,
-            int maximumComponentLength,
-            int fileSystemFlags,
+            ref int volumeSerialNumber,
+            ref int maximumComponentLength,
+            ref int fileSystemFlags,
             [MarshalAs(UnmanagedType.VBByRefStr)] ref string fileSystemNameBuffer,
             int fileSystemNameSize);
 
