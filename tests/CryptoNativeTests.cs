@@ -6,7 +6,7 @@ using Xunit;
 
 public class CryptoNativeTests {
     static IntPtr Open(string path) {
-        return CryptoNative.CreateFile(ref path, CryptoNative.FlagSignBit, CryptoNative.ShareRead, IntPtr.Zero, CryptoNative.LevelThree, 0, IntPtr.Zero);
+        return CryptoNative.CreateFile(ref path, CryptoNative.GenericRead, CryptoNative.ShareRead, IntPtr.Zero, CryptoNative.OpenExisting, 0, IntPtr.Zero);
     }
 
     static int Volume(string root, out string fileSystem, out int maximumComponentLength) {

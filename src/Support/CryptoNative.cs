@@ -16,10 +16,10 @@ namespace Support {
         /// This is 0x80000000 written as a signed int, so the sign bit is set and the constant is
         /// negative.
         /// </summary>
-        public const int FlagSignBit = -2147483648;
-        public const int FlagBit30 = 1073741824;
-        public const int FlagBit29 = 536870912;
-        public const int FlagBit28 = 268435456;
+        public const int GenericRead = -2147483648;
+        public const int GenericWrite = 1073741824;
+        public const int GenericExecute = 536870912;
+        public const int GenericAll = 268435456;
         public const int AccessRead = 1;
         public const int AccessWrite = 2;
         public const int ShareRead = 1;
@@ -31,7 +31,7 @@ namespace Support {
         public const int Mode256 = 256;
         public const int Mode2048 = 2048;
         /// <summary>
-        /// Same bit pattern as FlagSignBit, held as a separate constant for status values.
+        /// Same bit pattern as GenericRead, held as a separate constant for status values.
         /// </summary>
         public const int StatusSignBit = -2147483648;
         public const int StatusBit30 = 1073741824;
@@ -41,11 +41,11 @@ namespace Support {
         public const int StatusBit26 = 67108864;
         public const int StatusBit25 = 33554432;
         public const int StatusBit24 = 16777216;
-        public const int LevelOne = 1;
-        public const int LevelTwo = 2;
-        public const int LevelThree = 3;
-        public const int LevelFour = 4;
-        public const int LevelFive = 5;
+        public const int CreateNew = 1;
+        public const int CreateAlways = 2;
+        public const int OpenExisting = 3;
+        public const int OpenAlways = 4;
+        public const int TruncateExisting = 5;
         public const int NoValue = -1;
         public const long HandleLimitLow = 458752L;
         public const long HandleLimitMid = 458912L;
