@@ -20,8 +20,8 @@ public class CryptoNativeTests {
     [Fact]
     public void CreateFileOpensAnExistingFileAndGivesErrorTwoForAMissingOne() {
         string file = Path.GetTempFileName();
-        Assert.NotEqual(new IntPtr(-1), Open(file));
-        Assert.Equal(new IntPtr(-1), Open(file + ".missing"));
+        Assert.NotEqual(new IntPtr(CryptoNative.InvalidHandleValue), Open(file));
+        Assert.Equal(new IntPtr(CryptoNative.InvalidHandleValue), Open(file + ".missing"));
         Assert.Equal(2, Marshal.GetLastWin32Error());
     }
 

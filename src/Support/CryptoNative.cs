@@ -46,7 +46,7 @@ namespace Support {
         public const int OpenExisting = 3;
         public const int OpenAlways = 4;
         public const int TruncateExisting = 5;
-        public const int NoValue = -1;
+        public const int InvalidHandleValue = -1;
         public const long HandleLimitLow = 458752L;
         public const long HandleLimitMid = 458912L;
         public const long HandleLimitHigh = 2952196L;
